@@ -129,7 +129,7 @@ public sealed class Query : pb::IMessage<Query>, pb::IBufferMessage {
     }
 
     public static implicit operator Query((VectorInput nearest, Mmr mmr) nearestWithMmr) {
-      return new Query() { NearestWithMmr = { Nearest = nearestWithMmr.nearest, Mmr = nearestWithMmr.mmr } };
+      return new Query() { NearestWithMmr = new NearestInputWithMmr() { Nearest = nearestWithMmr.nearest, Mmr = nearestWithMmr.mmr } };
     }
 
     public static implicit operator Query(RelevanceFeedbackInput relevanceFeedback) {
