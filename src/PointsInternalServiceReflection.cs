@@ -134,13 +134,14 @@ public static class PointsInternalServiceReflection {
             "ZXNwb25zZSIAEkkKCVJlY29tbWVuZBIfLnFkcmFudC5SZWNvbW1lbmRQb2lu",
             "dHNJbnRlcm5hbBoZLnFkcmFudC5SZWNvbW1lbmRSZXNwb25zZSIAEjcKA0dl",
             "dBIZLnFkcmFudC5HZXRQb2ludHNJbnRlcm5hbBoTLnFkcmFudC5HZXRSZXNw",
-            "b25zZSIAQhWqAhJRZHJhbnQuQ2xpZW50LkdycGNiBnByb3RvMw=="));
+            "b25zZSIAQhWqAhJRZHJhbnQuQ2xpZW50LkdycGNiBnByb3RvMxoTcWRyYW50",
+            "X2NvbW1vbi5wcm90bw=="));
         // The array of type infos must list message types in the same order as the messages are
         // declared in the serialized descriptor; each entry is matched by position, so reordering,
         // inserting or removing one binds a CLR type to the wrong message and breaks parsing and
         // reflection for every type after it.
         descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-            new pbr::FileDescriptor[] { global::Qdrant.Client.Grpc.PointsReflection.Descriptor, },
+            new pbr::FileDescriptor[] { global::Qdrant.Client.Grpc.PointsReflection.Descriptor, global::Qdrant.Client.Grpc.QdrantCommonReflection.Descriptor, },
             new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Qdrant.Client.Grpc.SyncPoints), global::Qdrant.Client.Grpc.SyncPoints.Parser, new[]{ "CollectionName", "Wait", "Points", "FromId", "ToId", "Ordering" }, new[]{ "Wait", "FromId", "ToId", "Ordering" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Qdrant.Client.Grpc.SyncPointsInternal), global::Qdrant.Client.Grpc.SyncPointsInternal.Parser, new[]{ "SyncPoints", "ShardId" }, new[]{ "ShardId" }, null, null, null),

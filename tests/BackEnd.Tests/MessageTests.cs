@@ -67,4 +67,17 @@ public class MessageTests
         Assert.False(parsed.HasGt);
         Assert.Equal(2UL, parsed.Gte);
     }
+
+    [Fact]
+    public void SearchPointsInternalWithFilterFormatsToJsonAndBack()
+    {
+        var filter = new Filter();
+        filter.Must.Add(new Condition { HasId = new HasIdCondition { HasId = { new PointId { Num = 3 } } } });
+        var search = new SearchPoints { CollectionName = "docs", Limit = 2, Filter = filter };
+        search.Vector.Add(new[] { 1f, 0f });
+        var message = new SearchPointsInternal { SearchPoints = search, ShardId = 1 };
+        var json = JsonFormatter.Default.Format(message);
+        Assert.Contains("\"hasId\"", json);
+        Assert.Equal(message, JsonParser.Default.Parse<SearchPointsInternal>(json));
+    }
 }

@@ -9,7 +9,7 @@ public class ReflectionTests
     public static TheoryData<string> Files => new()
     {
         nameof(CollectionsReflection), nameof(CollectionsServiceReflection), nameof(CommonReflection),
-        nameof(JsonWithIntReflection), nameof(PointsReflection), nameof(PointsServiceReflection),
+        nameof(JsonWithIntReflection), nameof(PointsInternalServiceReflection), nameof(PointsReflection), nameof(PointsServiceReflection),
         nameof(QdrantCommonReflection), nameof(QdrantInternalServiceReflection), nameof(RaftServiceReflection),
         nameof(SnapshotsServiceReflection), nameof(StorageReadServiceReflection),
     };
