@@ -20,8 +20,11 @@ public static class StandIn
         builder.Services.AddSingleton<Store>();
         builder.Services.AddSingleton<CollectionsService>();
         builder.Services.AddSingleton<IServiceMethodProvider<CollectionsService>, CollectionsService.Methods>();
+        builder.Services.AddSingleton<PointsService>();
+        builder.Services.AddSingleton<IServiceMethodProvider<PointsService>, PointsService.Methods>();
         var app = builder.Build();
         app.MapGrpcService<CollectionsService>();
+        app.MapGrpcService<PointsService>();
         return app;
     }
 }

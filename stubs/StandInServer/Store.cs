@@ -9,7 +9,15 @@ public sealed class Collection
     public CollectionConfig Config;
     public readonly Dictionary<string, PayloadSchemaInfo> PayloadSchema = new();
     public readonly List<ShardKey> ShardKeys = new();
-    public readonly Dictionary<PointId, PointStruct> Points = new();
+    public readonly Dictionary<PointId, StoredPoint> Points = new();
+}
+
+/// <summary>A point: its id, its payload and its dense vectors by name ("" for the unnamed one).</summary>
+public sealed class StoredPoint
+{
+    public PointId Id;
+    public readonly Dictionary<string, Value> Payload = new();
+    public readonly Dictionary<string, float[]> Vectors = new();
 }
 
 public sealed class Store
