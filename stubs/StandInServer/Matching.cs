@@ -119,16 +119,17 @@ public static class Matching
     public static bool HigherIsBetter(Distance distance) => distance is Distance.Cosine or Distance.Dot;
 
     /// <summary>The payload a reply carries: none unless asked, all of it, or the keys included or not excluded.</summary>
-    public static IEnumerable<KeyValuePair<string, Value>> SelectPayload(StoredPoint point, WithPayloadSelector selector)
+    public static Dictionary<string, Value> SelectPayload(StoredPoint point, WithPayloadSelector selector)
     {
         IEnumerable<KeyValuePair<string, Value>> all = point.Payload;
-        return selector?.SelectorOptionsCase switch
+        var selected = selector?.SelectorOptionsCase switch
         {
             WithPayloadSelector.SelectorOptionsOneofCase.Enable when selector.Enable => all,
             WithPayloadSelector.SelectorOptionsOneofCase.Include => all.Where(pair => selector.Include.Fields.Contains(pair.Key)),
             WithPayloadSelector.SelectorOptionsOneofCase.Exclude => all.Where(pair => !selector.Exclude.Fields.Contains(pair.Key)),
             _ => [],
         };
+        return selected.ToDictionary(pair => pair.Key, pair => pair.Value.Clone());
     }
 
     /// <summary>The vectors a reply carries: none unless asked, all of them, or the names included.</summary>
@@ -152,7 +153,7 @@ public static class Matching
     public static RetrievedPoint Retrieved(StoredPoint point, WithPayloadSelector payload, WithVectorsSelector vectors) => new()
     {
         Id = point.Id.Clone(),
-        Payload = { SelectPayload(point, payload).ToDictionary(pair => pair.Key, pair => pair.Value.Clone()) },
+        Payload = { SelectPayload(point, payload) },
         Vectors = SelectVectors(point, vectors),
     };
 
@@ -160,7 +161,7 @@ public static class Matching
     {
         Id = point.Id.Clone(),
         Score = score,
-        Payload = { SelectPayload(point, payload).ToDictionary(pair => pair.Key, pair => pair.Value.Clone()) },
+        Payload = { SelectPayload(point, payload) },
         Vectors = SelectVectors(point, vectors),
     };
 

@@ -466,11 +466,10 @@ public sealed class PointsService(Store store)
     {
         if (prefetch.Count > 0) throw Errors.Unimplemented("Prefetch");
         if (lookupFrom != null) throw Errors.Unimplemented("The lookup_from");
-        var test = Compile(filter);
         switch (query?.VariantCase ?? Qdrant.Client.Grpc.Query.VariantOneofCase.None)
         {
             case Qdrant.Client.Grpc.Query.VariantOneofCase.None:
-                return collection.Points.Values.Where(test).OrderBy(point => point.Id, IdOrder).Select(point => new Hit(point, 0)).ToList();
+                return collection.Points.Values.Where(Compile(filter)).OrderBy(point => point.Id, IdOrder).Select(point => new Hit(point, 0)).ToList();
             case Qdrant.Client.Grpc.Query.VariantOneofCase.Nearest:
                 return Rank(collection, name, InputVector(collection, name, query.Nearest), filter, threshold);
             case Qdrant.Client.Grpc.Query.VariantOneofCase.Recommend:
@@ -485,7 +484,7 @@ public sealed class PointsService(Store store)
                 if (query.Discover.Context?.Pairs.Count > 0) throw Errors.Unimplemented("Discovery with context pairs");
                 return Rank(collection, name, InputVector(collection, name, query.Discover.Target), filter, threshold);
             case Qdrant.Client.Grpc.Query.VariantOneofCase.OrderBy:
-                return Ordered(collection, query.OrderBy, test);
+                return Ordered(collection, query.OrderBy, Compile(filter));
             default:
                 throw Errors.Unimplemented($"The {query.VariantCase} query");
         }
