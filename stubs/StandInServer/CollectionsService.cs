@@ -53,7 +53,7 @@ public sealed class CollectionsService(Store store)
         lock (store.Lock)
         {
             var name = request.CollectionName;
-            if (store.Collections.ContainsKey(name) || store.Aliases.ContainsKey(name))
+            if (store.Has(name))
                 throw Errors.AlreadyExists($"Collection `{name}` already exists!");
             store.Collections[name] = new Collection { Name = name, Config = config };
         }
@@ -97,9 +97,7 @@ public sealed class CollectionsService(Store store)
     {
         lock (store.Lock)
         {
-            var name = request.CollectionName;
-            var exists = store.Collections.ContainsKey(name) || store.Aliases.ContainsKey(name);
-            return new CollectionExistsResponse { Result = new CollectionExists { Exists = exists } };
+            return new CollectionExistsResponse { Result = new CollectionExists { Exists = store.Has(request.CollectionName) } };
         }
     }
 

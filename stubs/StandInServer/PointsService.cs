@@ -94,7 +94,7 @@ public sealed class PointsService(Store store)
         Write(request.CollectionName, collection => DeletePayload(collection, request.Keys, request.PointsSelector));
 
     public PointsOperationResponse ClearPayload(ClearPayloadPoints request) =>
-        Write(request.CollectionName, collection => Select(collection, request.Points).ForEach(point => point.Payload.Clear()));
+        Write(request.CollectionName, collection => ClearPayload(collection, request.Points));
 
     public PointsOperationResponse CreateFieldIndex(CreateFieldIndexCollection request) =>
         Write(request.CollectionName, collection => collection.PayloadSchema[request.FieldName] = new PayloadSchemaInfo
@@ -184,10 +184,10 @@ public sealed class PointsService(Store store)
                 DeletePayload(collection, operation.DeletePayload.Keys, operation.DeletePayload.PointsSelector);
                 break;
             case PointsUpdateOperation.OperationOneofCase.ClearPayloadDeprecated:
-                Select(collection, operation.ClearPayloadDeprecated).ForEach(point => point.Payload.Clear());
+                ClearPayload(collection, operation.ClearPayloadDeprecated);
                 break;
             case PointsUpdateOperation.OperationOneofCase.ClearPayload:
-                Select(collection, operation.ClearPayload.Points).ForEach(point => point.Payload.Clear());
+                ClearPayload(collection, operation.ClearPayload.Points);
                 break;
             case PointsUpdateOperation.OperationOneofCase.UpdateVectors:
                 UpdateVectors(collection, operation.UpdateVectors.Points, operation.UpdateVectors.UpdateFilter);
@@ -253,6 +253,9 @@ public sealed class PointsService(Store store)
             foreach (var key in keys) point.Payload.Remove(key);
         }
     }
+
+    private static void ClearPayload(Collection collection, PointsSelector selector) =>
+        Select(collection, selector).ForEach(point => point.Payload.Clear());
 
     /// <summary>The points a selector names: by id (those that exist) or by filter.</summary>
     private static List<StoredPoint> Select(Collection collection, PointsSelector selector) => selector?.PointsSelectorOneOfCase switch

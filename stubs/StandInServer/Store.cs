@@ -31,6 +31,9 @@ public sealed class Store
 
     public ulong NextOperationId() => ++lastOperationId;
 
+    /// <summary>Whether a collection or an alias has this name.</summary>
+    public bool Has(string name) => Collections.ContainsKey(name) || Aliases.ContainsKey(name);
+
     /// <summary>The collection that a name or an alias stands for.</summary>
     public Collection Find(string name)
     {
