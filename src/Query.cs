@@ -100,11 +100,11 @@ public sealed class Query : pb::IMessage<Query>, pb::IBufferMessage {
     /// Sparse input comes in two shapes, parallel value and index arrays or an array of pairs. Both
     /// end up as a Nearest query.
     /// </summary>
-    public static implicit operator Query((float[] typicalValues, uint[] outlierIndices) sparseValues) {
+    public static implicit operator Query((float[] values, uint[] indices) sparseValues) {
       return new Query() { Nearest = sparseValues };
     }
 
-    public static implicit operator Query((float typicalValue, uint outlierIndex)[] sparseValues) {
+    public static implicit operator Query((float value, uint index)[] sparseValues) {
       return new Query() { Nearest = sparseValues };
     }
 
@@ -669,8 +669,8 @@ public sealed class Query : pb::IMessage<Query>, pb::IBufferMessage {
           case 10: {
             VectorInput subBuilder = new VectorInput();
             // When the same case shows up again in the stream, the existing payload is merged with
-            // the new one, as protobuf requires for repeated message fields. A different case
-            // replaces the old one.
+            // the new one, as protobuf requires for a message field that is read twice. A different
+            // case replaces the old one.
             if (variantCase_ == VariantOneofCase.Nearest) {
               subBuilder.MergeFrom(Nearest);
             }
