@@ -10,7 +10,7 @@ using pbr = global::Google.Protobuf.Reflection;
 #region Messages
 namespace Qdrant.Client.Grpc {
     [DebuggerDisplay("{ToString(),nq}")]
-    public sealed class QueryBatchPoints : pb::IMessage<QueryBatchPoints>, pb::IMessage, System.IEquatable<QueryBatchPoints>, pb::IDeepCloneable<QueryBatchPoints>, pb::IBufferMessage {
+    public sealed class QueryBatchPoints : pb::IMessage<QueryBatchPoints>, pb::IBufferMessage {
         private static readonly pb::MessageParser<QueryBatchPoints> _parser = new pb::MessageParser<QueryBatchPoints>(() => new QueryBatchPoints());
         private pb::UnknownFieldSet? _unknownFields;
         private int _hasBits0;
